@@ -92,7 +92,7 @@ namespace AddImage
             //Очищаем список директорий
             outLstDir.Clear();
             // Получаем первую группу подкаталогов (текущей директории)
-            GetDirs(StartDir);
+            GetDirs(StartDir, Mask);
             // Проходим по всем подкаталогам, чтобы установить имеются ли 
             // в них другие подкаталоги
             for (int i = 0; i < outLstDir.Count; i++)

@@ -101,6 +101,7 @@ namespace AddImage
         {
             frmDelete FormDelete = new frmDelete();
             FormDelete.ShowDialog();
+            FormDelete.Dispose();
         }
     }
 }
