@@ -105,11 +105,11 @@ namespace AddImage
         public static void GetFiles(string Dir)
         {
             // Errors here reach the caller.
-            string[] LstDirs = System.IO.Directory.GetFiles(Dir);
-            // Результирующий массив директорий
-            foreach (string strLstDirs in LstDirs)
+            string[] LstFiles = System.IO.Directory.GetFiles(Dir);
+            // Результирующий массив файлов
+            foreach (string strLstFiles in LstFiles)
             {
-                outLstFiles.Add(strLstDirs);
+                outLstFiles.Add(strLstFiles);
             }
         }
 
@@ -119,11 +119,11 @@ namespace AddImage
             // Errors are swallowed, so a missing or unreadable folder simply adds no files.
             try
             {
-            string[] LstDirs = System.IO.Directory.GetFiles(Dir, Mask);
-            // Результирующий массив директорий
-                foreach (string strLstDirs in LstDirs)
+            string[] LstFiles = System.IO.Directory.GetFiles(Dir, Mask);
+            // Результирующий массив файлов
+                foreach (string strLstFiles in LstFiles)
                 {
-                    outLstFiles.Add(strLstDirs);
+                    outLstFiles.Add(strLstFiles);
                 }
             }
 
